@@ -24,7 +24,7 @@ namespace WarWings.Data.Example
 			};
 			var destinations = StatDestination.UnityAnalitycs | StatDestination.DevToDev;
 
-			Console.WriteLine($"event: {EventClass.Economy}/{EventElement.SC}/{EventAction.Spent} sent as {BitConverter.ToString(header)}");
+			Console.WriteLine($"event: {(EventClass)header[0]}/{(EventElement)header[1]}/{(EventAction)header[2]} sent as {BitConverter.ToString(header)}");
 			foreach (var parameter in parameters)
 			{
 				Console.WriteLine($"  {parameter.Key} = {parameter.Value}");
